@@ -1,0 +1,35 @@
+using UnityEngine;
+
+public class CheckRunInBackGround : MonoBehaviour {
+
+	double focusTime;
+
+	private void Start()
+	{
+		DontDestroyOnLoad(gameObject);
+	}
+
+	void OnApplicationFocus(bool focus) {
+
+		System.TimeSpan timeUtc = (new System.DateTime(System.DateTime.UtcNow.Ticks) - new System.DateTime(1970, 1, 1, 0, 0, 0));
+
+
+			
+			if (!focus) {
+				focusTime = timeUtc.TotalMilliseconds;
+			}
+
+			if (focus) {
+
+				if (focusTime > 0) {
+
+					double diffTime = timeUtc.TotalMilliseconds;
+					if ((diffTime - focusTime) > 86400000) {
+						UnityEngine.SceneManagement.SceneManager.LoadSceneAsync ("MainApp_LaunchPage");
+					} 
+					focusTime = 0;
+				}
+			}
+		
+	}
+}
