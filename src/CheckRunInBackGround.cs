@@ -11,7 +11,7 @@ public class CheckRunInBackGround : MonoBehaviour {
 
 	void OnApplicationFocus(bool focus) {
 
-		System.TimeSpan timeUtc = (new System.DateTime(System.DateTime.UtcNow.Ticks) - new System.DateTime(1970, 1, 1, 0, 0, 0));
+		System.TimeSpan timeUtc = (System.DateTime.UtcNow - new System.DateTime(1970, 1, 1, 0, 0, 0));
 
 
 			
