@@ -23,8 +23,7 @@ public class CheckRunInBackGround : MonoBehaviour {
 
 				if (focusTime > 0) {
 
-					double diffTime = timeUtc.TotalMilliseconds;
-					if ((diffTime - focusTime) > 86400000) {
+					if ((timeUtc.TotalMilliseconds - focusTime) > 86400000) {
 						UnityEngine.SceneManagement.SceneManager.LoadSceneAsync ("MainApp_LaunchPage");
 					} 
 					focusTime = 0;
